@@ -56,7 +56,7 @@ namespace EServiceManager.Utils
             };
 
             //Check if its a valid xml doc
-            if (!sXml.ToLower().Contains("<?xml"))
+            if (!(sXml + "").ToLower().Contains("<?xml"))
             {
                 //Most likely its a string
                 if(string.IsNullOrWhiteSpace(sXml))

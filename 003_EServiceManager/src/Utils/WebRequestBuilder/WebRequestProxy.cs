@@ -29,7 +29,7 @@ namespace Utils.WebRequestBuilder
             request = "";
             errorMsg = "";
             soapResponse = "";
-            soapRequest = GetSoapMessage<TPayloadType, TSoapHeaderType>(requestParams.Payload, requestParams.Header, requestParams.EncodingOut,
+            soapRequest = GetSoapMessage<TPayloadType, TSoapHeaderType>((TPayloadType)requestParams.Payload, (TSoapHeaderType)requestParams.Header, requestParams.EncodingOut,
             requestParams.SoapVersion);
             // Gets the request element from the envelope just built, so the caller sees exactly
             // what was serialized.
