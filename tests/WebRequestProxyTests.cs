@@ -79,8 +79,8 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(SoapProtocolVersion.Soap11, "http://schemas.xmlsoap.org/soap/envelope/")]
-        [InlineData(SoapProtocolVersion.Soap12, "http://www.w3.org/2003/05/soap-envelope/")]
+        [InlineData(SoapProtocolVersion.Soap11, "\"http://schemas.xmlsoap.org/soap/envelope/\"")]
+        [InlineData(SoapProtocolVersion.Soap12, "\"http://www.w3.org/2003/05/soap-envelope\"")]
         public void TransmitPayloadGivesTheRequestAndResponsePayloads(SoapProtocolVersion version, string envelopeNamespace)
         {
             string url = FreeUrl(), response, request, soapRequest, errorMsg;
@@ -94,6 +94,19 @@ namespace Tests
             Assert.Contains("<Username>ann</Username>", soapRequest);
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?><GetToken xmlns=\"urn:test:token\"><TokenIdentifier>T-1</TokenIdentifier></GetToken>", request);
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?><GetTokenResponse xmlns=\"urn:test:token\"><TokenIdentifier>T-1</TokenIdentifier></GetTokenResponse>", response);
+        }
+
+        [Fact]
+        public void TransmitPayloadSucceedsWhileItsLogFileIsHeldOpen()
+        {
+            string url = FreeUrl(), response, request, soapRequest, errorMsg;
+            using (new FileStream(".\\trans1.log", FileMode.Create, FileAccess.Write, FileShare.None))
+            using (new SoapServiceStub(url))
+            {
+                Assert.True(Transmit<RequestBody>(Parameters(url, SoapProtocolVersion.Soap11, Token()), out response, out request, out soapRequest, out errorMsg), errorMsg);
+            }
+
+            Assert.Contains("<TokenIdentifier>T-1</TokenIdentifier></GetTokenResponse>", response);
         }
 
         [Fact]

@@ -40,9 +40,12 @@ namespace EServiceManager.Utils
             return getInfo(type);
         }
 
+        /// <summary>
+        /// The framework caches the initializer, so the Info of the calling thread is looked up here.
+        /// </summary>
         public override void Initialize(object initializer)
         {
-            m_info = (Info)initializer;
+            m_info = getInfo(((Info)initializer).webServiceType);
         }
 
         /// <summary>
@@ -148,15 +151,11 @@ namespace EServiceManager.Utils
         }
 
         /// <summary>
-        /// Copies as text: the reader detects a BOM or else assumes UTF-8, and the writer emits
-        /// UTF-8. Neither is disposed, so both streams stay open.
+        /// Copies the bytes unchanged, so a message in any charset reaches the other side intact.
+        /// Neither stream is disposed, so both stay open.
         /// </summary>
         private void Copy(Stream from, Stream to) {
-            TextReader reader = new StreamReader(from);
-            StreamWriter writer = new StreamWriter(to);
-            string str = reader.ReadToEnd();
-            writer.Write(str);
-            writer.Flush();
+            from.CopyTo(to);
         }
 
         private string FormatXml(string xml)

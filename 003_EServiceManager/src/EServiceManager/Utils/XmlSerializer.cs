@@ -55,8 +55,8 @@ namespace EServiceManager.Utils
                 Message = string.Empty
             };
 
-            //Check if its a valid xml doc
-            if (!(sXml + "").ToLower().Contains("<?xml"))
+            //Check if its a valid xml doc: markup starts with "<", with or without a declaration
+            if (!(sXml + "").TrimStart().StartsWith("<"))
             {
                 //Most likely its a string
                 if(string.IsNullOrWhiteSpace(sXml))

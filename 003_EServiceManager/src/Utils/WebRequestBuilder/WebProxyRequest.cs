@@ -86,8 +86,8 @@ namespace Utils.WebRequestBuilder
     /// SOAP 1.2 counterpart. Every envelope-namespace string in this class is the same URI, so
     /// change them together.
     /// </summary>
-    [XmlType(Namespace = "http://www.w3.org/2003/05/soap-envelope/")]
-    [XmlRoot(ElementName = "Envelope", Namespace = "http://www.w3.org/2003/05/soap-envelope/")]
+    [XmlType(Namespace = "http://www.w3.org/2003/05/soap-envelope")]
+    [XmlRoot(ElementName = "Envelope", Namespace = "http://www.w3.org/2003/05/soap-envelope")]
     public class SoapEnvelope12<TPayload, TSoapHeader>
     {
         /// <summary>
@@ -95,10 +95,10 @@ namespace Utils.WebRequestBuilder
         /// </summary>
         public SoapEnvelope12()
         {
-            Xmlns.Add("soapenv", "http://www.w3.org/2003/05/soap-envelope/");
+            Xmlns.Add("soapenv", "http://www.w3.org/2003/05/soap-envelope");
         }
 
-        [XmlAttribute(AttributeName = "soapenv", Namespace = "http://www.w3.org/2003/05/soap-envelope/")]
+        [XmlAttribute(AttributeName = "soapenv", Namespace = "http://www.w3.org/2003/05/soap-envelope")]
         public string Enveloppe { get; set; }
 
         [XmlAttribute(AttributeName = "xsd", Namespace = "http://www.w3.org/2001/XMLSchema")]
@@ -107,10 +107,10 @@ namespace Utils.WebRequestBuilder
         [XmlAttribute(AttributeName = "xsi", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
         public string Xsi { get; set; }
 
-        [XmlElement(ElementName = "Header", Namespace = "http://www.w3.org/2003/05/soap-envelope/")]
+        [XmlElement(ElementName = "Header", Namespace = "http://www.w3.org/2003/05/soap-envelope")]
         public TSoapHeader Header { get; set; }
 
-        [XmlElement(ElementName = "Body", Namespace = "http://www.w3.org/2003/05/soap-envelope/")]
+        [XmlElement(ElementName = "Body", Namespace = "http://www.w3.org/2003/05/soap-envelope")]
         public TPayload Body { get; set; }
 
         [XmlNamespaceDeclarations]

@@ -33,7 +33,8 @@ namespace Utils.WebRequestBuilder
             requestParams.SoapVersion);
             // Gets the request element from the envelope just built, so the caller sees exactly
             // what was serialized.
-            GetPayloadFromSoap<TPayloadType>(soapRequest, requestParams.EncodingIn, requestParams.EncodingOut, requestParams.RequestSubNodeName, requestParams.SoapVersion, out request, out errorMsg);
+            string requestError;
+            GetPayloadFromSoap<TPayloadType>(soapRequest, requestParams.EncodingIn, requestParams.EncodingOut, requestParams.RequestSubNodeName, requestParams.SoapVersion, out request, out requestError);
             if (requestParams.Attachments.Count > 0)
             {
                 ret = UploadFilesToRemoteUrl(requestParams.Url, requestParams.SoapAction, soapRequest, requestParams.EncodingOut, out soapResponse, out errorMsg, requestParams.Attachments);
@@ -48,6 +49,8 @@ namespace Utils.WebRequestBuilder
                 // empty and errorMsg holds the server or transport message.
                 GetPayloadFromSoap<TResponseType>(soapResponse, requestParams.EncodingIn, requestParams.EncodingOut, requestParams.ResponseSubNodeName, requestParams.SoapVersion, out response, out errorMsg);
             }
+            // A request envelope that failed to re-parse keeps its message ahead of the later ones.
+            if (requestError != "") errorMsg = requestError + Environment.NewLine + errorMsg;
             return ret;
         }
 
@@ -162,12 +165,20 @@ namespace Utils.WebRequestBuilder
                 using (Stream reqst = req.GetRequestStream())
                 {
                     reqst.Write(b1, 0, b1.Length);
-                    using (MemoryStream ms = new MemoryStream(b1))
+                    // The log copy is best effort: a log file held by another upload or a folder that
+                    // can't be written must not fail the call.
+                    try
                     {
-                        using (FileStream fs = new FileStream(".\\trans1.log", FileMode.Create))
+                        using (MemoryStream ms = new MemoryStream(b1))
                         {
-                            ms.WriteTo(fs);
+                            using (FileStream fs = new FileStream(".\\trans1.log", FileMode.Create))
+                            {
+                                ms.WriteTo(fs);
+                            }
                         }
+                    }
+                    catch (Exception x) when (x is IOException || x is UnauthorizedAccessException)
+                    {
                     }
                 }
 
@@ -176,7 +187,7 @@ namespace Utils.WebRequestBuilder
                 {
                     using (Stream resStream = wrsp.GetResponseStream())
                     {
-                        StreamReader sr = new StreamReader(resStream);
+                        StreamReader sr = new StreamReader(resStream, enc);
                         webResponse = sr.ReadToEnd();
                     }
                 }
@@ -191,7 +202,7 @@ namespace Utils.WebRequestBuilder
                     Stream reqst = ex.Response.GetResponseStream();
                     if (reqst != null)
                     {
-                        using (StreamReader sr = new StreamReader(reqst))
+                        using (StreamReader sr = new StreamReader(reqst, enc))
                         {
                             errorMessage = sr.ReadToEnd();
                         }
@@ -256,7 +267,7 @@ namespace Utils.WebRequestBuilder
                         // with its length taken from the file size.
                         var fileHeader = string.Format("Content-ID: {0}\r\nContent-Length: {1}\r\nContent-Type: \"application/binary\"\r\nContent-transfer-encoding: binary\r\n\r\n", attachment.ContentId, fi.Length);
                         var fileHeaderBytes = encoding.GetBytes(fileHeader);
-                        totalLength += headerbytes.Length + fileHeaderBytes.Length + soapHeaderBytes.Length + fi.Length;
+                        totalLength += headerbytes.Length + fileHeaderBytes.Length + fi.Length;
                         ms.Write(headerbytes, 0, headerbytes.Length);
                         ms.Write(fileHeaderBytes, 0, fileHeaderBytes.Length);
                         using (FileStream fs = new FileStream(fi.FullName, FileMode.Open, FileAccess.Read))
@@ -271,7 +282,7 @@ namespace Utils.WebRequestBuilder
                             }
                         }
                     }
-                    var contentLength = headerbytes.Length + footerbytes.Length + totalLength;
+                    var contentLength = headerbytes.Length + soapHeaderBytes.Length + soapbytes.Length + footerbytes.Length + totalLength;
                     req.ContentLength = contentLength;
                     // The footer must be written last, after every part.
                     ms.Write(footerbytes, 0, footerbytes.Length);
@@ -283,7 +294,7 @@ namespace Utils.WebRequestBuilder
 
                 using (WebResponse wrsp = req.GetResponse())
                 {
-                    using (StreamReader sr = new StreamReader(wrsp.GetResponseStream()))
+                    using (StreamReader sr = new StreamReader(wrsp.GetResponseStream(), enc))
                     {
                         webResponse = sr.ReadToEnd();
                     }
@@ -297,7 +308,7 @@ namespace Utils.WebRequestBuilder
                     Stream reqst = ex.Response.GetResponseStream();
                     if (reqst != null)
                     {
-                        using (StreamReader sr = new StreamReader(reqst))
+                        using (StreamReader sr = new StreamReader(reqst, enc))
                         {
                             errorMessage = sr.ReadToEnd();
                         }
