@@ -67,10 +67,12 @@ namespace BIHelper
         {
             bool retVal = false;
 
-            RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(@"Software\MELRILIX\Segment");
-            if (registryKey != null && registryKey.GetValue("DisableSegment") != null)
+            using (RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(@"Software\MELRILIX\Segment"))
             {
-                retVal = true;
+                if (registryKey != null && registryKey.GetValue("DisableSegment") != null)
+                {
+                    retVal = true;
+                }
             }
 
             return retVal;
@@ -89,12 +91,12 @@ namespace BIHelper
         {
             if (!this.BlockSegmentTransmission()) {
                 Properties properties = GetPropertiesFromString(KeyValueString);
-                // ActivationKey must be non-null after Initialize or this throws. Add throws if
-                // the caller's string already holds one of these four keys.
-                properties.Add("UnlockCode", ActivationKey.ToUpper());
-                properties.Add("ProductType", Product);
-                properties.Add("ProductVersion", ProductVersion);
-                properties.Add("AccountNbr", AccountNumber);
+                // ActivationKey must be non-null after Initialize or this throws. These four
+                // values replace any of the same keys in the caller's string.
+                properties["UnlockCode"] = ActivationKey.ToUpper();
+                properties["ProductType"] = Product;
+                properties["ProductVersion"] = ProductVersion;
+                properties["AccountNbr"] = AccountNumber;
 
                 Analytics.Client.Track(UserId, EventName, properties);
             }
@@ -149,6 +151,7 @@ namespace BIHelper
 
         public void Dispose()
         {
+            AppDomain.CurrentDomain.AssemblyResolve -= this.DoAssemblyResolve;
             if (Analytics.Client != null) Analytics.Client.Dispose();
             Analytics.Dispose();
         }
@@ -162,7 +165,8 @@ namespace BIHelper
                 resultProperties = Regex.Matches(KeyValueString, @"\s*(.*?)\s*=\s*(.*?)\s*(;|$)")
                         .OfType<Match>()
                         .Where(m => m.Groups[2].Length > 0)
-                        .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
+                        .GroupBy(m => m.Groups[1].Value)
+                        .ToDictionary(g => g.Key, g => g.Last().Groups[2].Value);
             }
 
             // copy to Segment key/value list
@@ -184,14 +188,15 @@ namespace BIHelper
                 resultProperties = Regex.Matches(KeyValueString, @"\s*(.*?)\s*=\s*(.*?)\s*(;|$)")
                         .OfType<Match>()
                         .Where(m => m.Groups[2].Length > 0)
-                        .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
+                        .GroupBy(m => m.Groups[1].Value)
+                        .ToDictionary(g => g.Key, g => g.Last().Groups[2].Value);
             }
 
             // copy to Segment key/value list
             Traits traits = new Traits() { {"AccountNbr", AccountNumber} };
             foreach (var item in resultProperties)
             {
-                traits.Add(item.Key, item.Value);
+                traits[item.Key] = item.Value;
             }
 
             return traits;
