@@ -98,7 +98,7 @@ namespace Example
 
         public static void Main()
         {
-            Console.WriteLine("== 001_BIHelper: what the Segment stand-in delivers");
+            Console.WriteLine("== BIHelper: what the Segment stand-in delivers");
             AnalyticsHelper analytics = new AnalyticsHelper();
             analytics.Initialize("user-1", "write-key", "ACC-1", "key-123", "T1", "2024.1");
             analytics.Identify("Name=Ann; Plan=Pro");
@@ -110,7 +110,7 @@ namespace Example
             analytics.Flush();
             analytics.Dispose();
 
-            Console.WriteLine("== 002_TaxprepAddinAPI");
+            Console.WriteLine("== TaxprepAddinAPI");
             IAddinInstance addin = new SampleAddin();
             HostReturn host = new HostReturn();
             addin.Initialize(host);
@@ -127,7 +127,7 @@ namespace Example
                 "<FinalBalanceAmount>125.50</FinalBalanceAmount></T1Notice>").DeserializedObject;
             Console.WriteLine("T1Notice: " + notice.NoticeType.Value + " " + notice.TaxYear + " for " + notice.TaxPayerGivenName + " (" + notice.ResidenceProvinceText.Value + "), balance " + notice.FinalBalanceAmount);
 
-            Console.WriteLine("== 003_EServiceManager");
+            Console.WriteLine("== EServiceManager");
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
